@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class todayfetured : btneffect {
+	public override void OnDown ()
+	{
+		string lan = "english";
+		
+		// Same language check as WorldRanking: names ending in "japanese" get the Japanese link.
+		lan = Application.systemLanguage.ToString().ToLower ();
+		
+		if (lan.EndsWith("japanese")) {
+			Application.OpenURL ("moregamejapan");
+		} else {
+			Application.OpenURL ("moregameother");
+		}
+
+	}
+	public override void OnUp ()
+	{
+	}
+}
