@@ -4,11 +4,9 @@ public class WorldRanking : btneffect {
 
 	public override void OnDown ()
 	{
-		string lan = "english";
-
 		// Unity reports the language as an enum name, so lowercasing allows a plain suffix match;
 		// other languages open the second link.
-		lan = Application.systemLanguage.ToString().ToLower ();
+		string lan = Application.systemLanguage.ToString().ToLower ();
 
 		if (lan.EndsWith("japanese")) {
 			Application.OpenURL ("moregamejapan");

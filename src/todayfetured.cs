@@ -3,10 +3,8 @@ using UnityEngine;
 public class todayfetured : btneffect {
 	public override void OnDown ()
 	{
-		string lan = "english";
-		
 		// Same language check as WorldRanking: names ending in "japanese" get the Japanese link.
-		lan = Application.systemLanguage.ToString().ToLower ();
+		string lan = Application.systemLanguage.ToString().ToLower ();
 		
 		if (lan.EndsWith("japanese")) {
 			Application.OpenURL ("moregamejapan");
